@@ -10,7 +10,6 @@ namespace Foundation
     {
     }
 
-    [AttributeUsage (AttributeTargets.Class)]
     public class RegisterAttribute : Attribute
     {
         public RegisterAttribute (string name)
